@@ -30,6 +30,8 @@ namespace Stubs
             { "Emp_GetDayOffAndHoliday", "select " + DayOffs + " + " + Holidays },
         };
     
+        private static readonly Regex Top = new Regex(@"SELECT TOP \((.+?)\)");
+    
         private readonly DbCommand prototype;
     
         public StandInCommandDefinition(DbCommand prototype)
@@ -58,7 +60,7 @@ namespace Stubs
             {
                 sql = Regex.Replace(sql, @"\r?\nSELECT", ";\nSELECT").Replace("@@ROWCOUNT", "changes()").Replace("scope_identity()", "last_insert_rowid()");
             }
-            for (var top = Regex.Match(sql, @"SELECT TOP \((.+?)\)"); top.Success; top = Regex.Match(sql, @"SELECT TOP \((.+?)\)"))
+            for (var top = Top.Match(sql); top.Success; top = Top.Match(sql))
             {
                 var end = top.Index + top.Length;
                 for (var depth = 0; end < sql.Length && (sql[end] != ')' || depth-- > 0); end++)

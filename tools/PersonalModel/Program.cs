@@ -59,7 +59,7 @@ namespace DAL.Personal
             builder.Entity<Location>().Ignore(l => l.Location1).Ignore(l => l.Location2);
             foreach (var procedure in Procedures)
             {
-                var result = typeof(PersonalEntities).GetMethod(procedure[0]).ReturnType.GetGenericArguments()[0];
+                var result = ResultOf(procedure[0]);
                 if (result.IsClass)
                 {
                     typeof(DbModelBuilder).GetMethod("ComplexType").MakeGenericMethod(result).Invoke(builder, null);
@@ -80,7 +80,7 @@ namespace DAL.Personal
             foreach (var procedure in Procedures)
             {
                 var name = procedure[0];
-                var result = typeof(PersonalEntities).GetMethod(name).ReturnType.GetGenericArguments()[0];
+                var result = ResultOf(name);
                 var returnType = result.IsClass ? conceptual.Attribute("Namespace").Value + "." + result.Name : "Int32";
                 var import = new XElement(c + "FunctionImport", new XAttribute("Name", name), new XAttribute("ReturnType", "Collection(" + returnType + ")"));
                 var function = new XElement(s + "Function", new XAttribute("Name", name), new XAttribute("Aggregate", "false"), new XAttribute("BuiltIn", "false"),
@@ -100,6 +100,11 @@ namespace DAL.Personal
             conceptual.Save(Path.Combine(args[0], "Personal.csdl"));
             storage.Save(Path.Combine(args[0], "Personal.ssdl"));
             mapping.Save(Path.Combine(args[0], "Personal.msl"));
+        }
+    
+        private static Type ResultOf(string procedure)
+        {
+            return typeof(PersonalEntities).GetMethod(procedure).ReturnType.GetGenericArguments()[0];
         }
     }
 }
