@@ -47,7 +47,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job1_OpenByConnectionString_SavesReadsUpdatesAndDeletesEmployees()
+        public void OpenByConnectionString_SavesReadsUpdatesAndDeletesEmployees()
         {
             var connectionString = NewDatabase(Organisation());
             using (var db = new PersonalEntities(connectionString))
@@ -69,7 +69,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job2_OpenByName_UsesTheConnectionStringOfTheConfig()
+        public void OpenByName_UsesTheConnectionStringOfTheConfig()
         {
             File.Delete("personal.db");
             using (var db = new PersonalEntities())
@@ -85,7 +85,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job3_SecurityUser_WithEmployeeLocationsAuditsAndTrackDetails()
+        public void SecurityUser_WithEmployeeLocationsAuditsAndTrackDetails()
         {
             var connectionString = NewDatabase(Organisation().Concat(new object[]
             {
@@ -106,7 +106,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job4_LeaveAndAttendance_PunchesGetTheirSerialFromTheDatabase()
+        public void LeaveAndAttendance_PunchesGetTheirSerialFromTheDatabase()
         {
             var connectionString = NewDatabase(
                 new LeaveTransaction { Serial = 1, EmployeeCode = 100, VacationCode = 2, FromDate = new DateTime(2024, 3, 10), ToDate = new DateTime(2024, 3, 12), DaysCount = 3 },
@@ -122,7 +122,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job5_ReferenceTables_SaveAndReadBack()
+        public void ReferenceTables_SaveAndReadBack()
         {
             var rows = new object[]
             {
@@ -159,7 +159,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job6_EmployeeProfile_OfAUser()
+        public void EmployeeProfile_OfAUser()
         {
             using (var db = new PersonalEntities(NewDatabase(Organisation())))
             {
@@ -169,7 +169,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job7_SalaryDetails()
+        public void SalaryDetails_OfAnEmployee()
         {
             using (var db = new PersonalEntities(NewDatabase(Organisation())))
             {
@@ -179,7 +179,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job8_PaySlip_OfOneTableCalculationAndEmployee()
+        public void PaySlip_OfOneTableCalculationAndEmployee()
         {
             using (var db = new PersonalEntities(NewDatabase(new Basis { BandCode = 1, Name = "Basic", Arabic_Name = "أساسي" }, new Basis { BandCode = 2, Name = "Cola" })))
             {
@@ -191,7 +191,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job9_LeaveHistory_OfAYearAndOfEveryYear()
+        public void LeaveHistory_OfAYearAndOfEveryYear()
         {
             using (var db = new PersonalEntities(NewDatabase(
                 new LeaveTransaction { Serial = 1, EmployeeCode = 100, FromDate = new DateTime(2024, 12, 31), DaysCount = 1 },
@@ -206,7 +206,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job10_MedicalIssue()
+        public void MedicalIssue_OfAnEmployee()
         {
             using (var db = new PersonalEntities(NewDatabase(Organisation())))
             {
@@ -217,7 +217,7 @@ namespace DAL.Personal.Tests
         }
     
         [Fact]
-        public void Job11_DaysOffAndHolidays_InAPeriod()
+        public void DaysOffAndHolidays_InAPeriod()
         {
             using (var db = new PersonalEntities(NewDatabase()))
             {
