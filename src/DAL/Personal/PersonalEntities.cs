@@ -71,10 +71,10 @@ namespace DAL.Personal
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<Emp_GetEmployeeSalaryDetails_Result>("Emp_GetEmployeeSalaryDetails", empCodeParameter);
         }
     
-        public virtual ObjectResult<Emp_GetPaySlip_Result> Emp_GetPaySlip(string empCpde, string temTable, string calculateNo)
+        public virtual ObjectResult<Emp_GetPaySlip_Result> Emp_GetPaySlip(string empCode, string temTable, string calculateNo)
         {
-            var empCpdeParameter = empCpde != null ?
-                new ObjectParameter("EmpCpde", empCpde) :
+            var empCodeParameter = empCode != null ?
+                new ObjectParameter("EmpCpde", empCode) :
                 new ObjectParameter("EmpCpde", typeof(string));
     
             var temTableParameter = temTable != null ?
@@ -85,7 +85,7 @@ namespace DAL.Personal
                 new ObjectParameter("CalculateNo", calculateNo) :
                 new ObjectParameter("CalculateNo", typeof(string));
     
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<Emp_GetPaySlip_Result>("Emp_GetPaySlip", empCpdeParameter, temTableParameter, calculateNoParameter);
+            return ((IObjectContextAdapter)this).ObjectContext.ExecuteFunction<Emp_GetPaySlip_Result>("Emp_GetPaySlip", empCodeParameter, temTableParameter, calculateNoParameter);
         }
     
         public virtual ObjectResult<Emp_GetEmployeeLeaveTransaction_Result> Emp_GetEmployeeLeaveTransaction(Nullable<int> empCode, Nullable<int> yEAR)
