@@ -2,6 +2,7 @@
 // manifest, and the database is a SQLite file made from the same model.
 namespace Stubs
 {
+    using System;
     using System.Data;
     using System.Data.Common;
     using System.Data.Entity.Core.Common;
@@ -45,7 +46,7 @@ namespace Stubs
             return (long)Run(connection, "select count(*) from sqlite_master where type = 'table'", c => c.ExecuteScalar()) > 0;
         }
     
-        private static object Run(DbConnection connection, string sql, System.Func<DbCommand, object> execute)
+        private static object Run(DbConnection connection, string sql, Func<DbCommand, object> execute)
         {
             var wasClosed = connection.State == ConnectionState.Closed;
             if (wasClosed)
